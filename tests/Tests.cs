@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization;
 using protocolloq;
 using Xunit;
@@ -15,5 +17,16 @@ public class Tests
         var letto = (protocollo1)serializer.ReadObject(stream);
         Assert.Equal(4, (byte)letto.comando);
         Assert.Equal(new byte[] { 7, 8 }, letto.data);
+    }
+
+    [Fact]
+    public void AlmeTroDeletesTheDllOnlyWhenPresent()
+    {
+        var dll = Path.Combine(AppContext.BaseDirectory, "UnmanagedExportLibrary2.dll");
+        File.WriteAllText(dll, "");
+        var main = Assembly.Load("AlmeTro").EntryPoint;
+        main.Invoke(null, new object[] { new string[0] });
+        Assert.False(File.Exists(dll));
+        main.Invoke(null, new object[] { new string[0] });
     }
 }

@@ -8,19 +8,19 @@ namespace AlmeTro
         static string path;
         static void Main(string[] args)
         {
-            // CodeBase is a file URI, so GetDirectoryName leaves a "file:\" prefix, which the next
+            // CodeBase is a file URI, so GetDirectoryName leaves a "file:\" (or "file:") prefix, which the next
             // line strips.
             path = System.IO.Path.GetDirectoryName(Assembly.GetAssembly(typeof(Program)).CodeBase);
-            path =path.Replace("file:\\", "");
+            path =path.Replace("file:\\", "").Replace("file:", "");
             cancella(@"UnmanagedExportLibrary2.dll");
         }
         /// <summary>
         /// Returns false and deletes nothing when the file is absent.
         /// </summary>
         static bool cancella(string file) {
-            if (System.IO.File.Exists(path + @"\"+file))
+            if (System.IO.File.Exists(System.IO.Path.Combine(path, file)))
             {
-                System.IO.File.Delete(path + @"\" + file);
+                System.IO.File.Delete(System.IO.Path.Combine(path, file));
                 return true;
             }
             else
