@@ -1,4 +1,4 @@
-#:project 002_protocolloq/protocolloq.csproj
+#:project protocolloq/protocolloq.csproj
 #:property PublishAot=false
 // Example: FILE sent as a protocollo1 "file" message, written with DataContractSerializer to standard output.
 using System.Runtime.Serialization;
