@@ -2,7 +2,6 @@ using System;
 
 
 namespace protocolloq {
-    //CLASSES
     [Serializable] public class protocollo1 {
         /// <summary>
         /// Values are fixed so both programs read the same command byte.
